@@ -1,6 +1,7 @@
 namespace _850HXL_Controller
 {
     using System;
+    using System.Linq;
 
     // The commands parser, which parses the responses coming from the device
     internal class CommandsParser
@@ -348,7 +349,7 @@ namespace _850HXL_Controller
                     }
                     else if (bytesStream[frameDataLength] == 0x26)
                     {
-                        retGetDetailedTiming(bytesStream);
+                        retGetDetailedTiming(bytesStream.Skip(frameStartByte).ToArray());
                     }
                     else
                     {
@@ -365,11 +366,11 @@ namespace _850HXL_Controller
                     // (0x05) data.
                     if (bytesStream[frameDataBegin] == 0x03)
                     {
-                        retGetMonEDID(bytesStream);
+                        retGetMonEDID(bytesStream.Skip(frameStartByte).ToArray());
                     }
                     else if (bytesStream[frameDataBegin] == 0x05)
                     {
-                        retGetMonDPCD(bytesStream);
+                        retGetMonDPCD(bytesStream.Skip(frameStartByte).ToArray());
                     }
                     else
                     {
@@ -470,8 +471,7 @@ namespace _850HXL_Controller
         private void retGetDetailedTiming(byte[] ret)
         {
             currCmdType = CommandType.GetDetailedTiming;
-            // The whole stream is passed with absolute offsets. The index comes from ret[0x04],
-            // which is the first frame's first data byte, not the current frame's.
+            // ret starts at the current frame, so ret[0x04] is its first data byte, the index.
             currEdidPart.parseBytes(ret, 18);
             currEdidPart.Index = ret[0x04];
         }
@@ -480,7 +480,7 @@ namespace _850HXL_Controller
         {
             currCmdType = CommandType.GetMonitorEDID;
             // For EDID and DPCD the index comes from ret[0x05], the byte after the 0x03 or 0x05
-            // selector in the first frame.
+            // selector in the current frame.
             currEdidPart.parseBytes(ret, 8);
             currEdidPart.Index = ret[0x05];
         }
