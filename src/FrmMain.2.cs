@@ -6,9 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using KMain;
 using KMain.KControls;
-using TelvilorForm;
-using Crownstone_Midlevel_Control;
-using EDIDManagerLib;
 using System.Net.NetworkInformation;
 
 namespace _850HXL_Controller
@@ -2872,6 +2869,7 @@ namespace _850HXL_Controller
             btnUpdateTimeout.SelectOnClick = false;
             btnUpdateTimeout.Size = new Size(102, 24);
             btnUpdateTimeout.TabIndex = 271;
+            btnUpdateTimeout.Click += new EventHandler(btnUpdateTimeout_Click);
             btnUpdateTimeout.TextHorizontalAnlignment = StringAlignment.Center;
             // 
             // kLabel10

@@ -7,9 +7,9 @@ using KMain;
 
 using KMain.KControls;
 using KMain.Publish;
-using KMain.Properties;
 
 using EDIDManager;
+using CEA_Editor = EDIDManager.CEA_Editor;
 
 using System.Threading;
 using _850HXL_Controller.Properties;
@@ -140,7 +140,6 @@ namespace _850HXL_Controller
             }
         }
 
-        public delegate void threadCallback();
 
         private void disconnect()
         {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Telvilor.Communication.Serial;
-using TelvilorForm;
 
 namespace _850HXL_Controller
 {

@@ -1,12 +1,9 @@
 namespace _850HXL_Controller
 {
-    using TelvilorForm;
 
-    using TelvilorIR;
 
     using KMain;
 
-    using TelvilorProtocols;
 
     using System.Drawing;
     using System.Windows.Forms;
