@@ -439,7 +439,7 @@ namespace _850HXL_Controller
                 {
                     kLblOutAudFreq.LabelText = cmdParser.GetActualOutputStatus().txtAudioFreq();
                     kLblOutAudFreq.Refresh();
-                    kLblOutTraining.LabelText = cmdParser.GetActualOutputStatus().txtTrainingResult();
+                    kLblOutTraining.LabelText = cmdParser.GetOutputStatus().txtTrainingResult();
                     kLblOutTraining.Refresh();
                     kLblOutDeepColor.LabelText = cmdParser.GetActualOutputStatus().txtDeepColor();
                     kLblOutDeepColor.Refresh();

@@ -86,12 +86,11 @@ namespace KMain
         public static K_STYLES Style { get; private set; }
         public static K_CATEGORY Category { get; private set; }
 
-        /// <summary>Sets the look of the forms and controls made after this call.</summary>
+        /// <summary>Records the style asked for; every style here has the colours above.</summary>
         public static void SetStyle(K_STYLES style, K_CATEGORY category)
         {
             Style = style;
             Category = category;
-            K_STYE_BUTTON_NORMAL = style == K_STYLES.Excel ? Color.FromArgb(33, 115, 70) : Color.FromArgb(110, 170, 60);
         }
     }
 

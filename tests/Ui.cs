@@ -43,6 +43,29 @@ static class Ui
         return true;
     }
 
+    /// <summary>A click on a control, as a user's click raises it.</summary>
+    public static void Click(Control control)
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>Once a form of type T is shown (a modal dialog, say), hands it to answer.</summary>
+    public static void Answer<T>(Action<T> answer) where T : Form
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f is T && f.Visible)
+                {
+                    timer.Dispose();
+                    answer((T)f);
+                    return;
+                }
+        };
+        timer.Start();
+    }
+
     public static T Get<T>(object o, string name)
     {
         for (var t = o.GetType(); t != null; t = t.BaseType)
