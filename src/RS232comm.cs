@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO.Ports;
 using System.Threading;
 
@@ -13,7 +12,7 @@ namespace _850HXL_Controller
     {
         private readonly SerialPort port;
         private readonly FrmMain form;
-        private readonly List<byte> received = new List<byte>();
+        private readonly ReplyFrames frames = new ReplyFrames();
         private Thread reader;
         private volatile bool running;
 
@@ -41,13 +40,8 @@ namespace _850HXL_Controller
             return true;
         }
 
-        /// <summary>
-        /// A frame is 0xEB, address, command, length, the data and a checksum: 4 + length + 1
-        /// bytes. Bytes before a start byte are dropped.
-        /// </summary>
         private void ReadFrames()
         {
-            List<byte> frame = new List<byte>();
             while (running)
             {
                 int b;
@@ -63,29 +57,15 @@ namespace _850HXL_Controller
                 {
                     return;
                 }
-                if (frame.Count == 0 && b != 0xEB)
-                    continue;
-                frame.Add((byte)b);
-                if (frame.Count > 3 && frame.Count == 4 + frame[3] + 1)
-                {
-                    lock (received)
-                        received.AddRange(frame);
-                    frame.Clear();
-                    if (running)
-                        form.Invoke(form.threadDelegate);
-                }
+                if (frames.Add((byte)b) && running)
+                    form.Invoke(form.threadDelegate);
             }
         }
 
         /// <summary>Returns and forgets the frames gathered since the last call.</summary>
         public byte[] ReadCmdFromComPort()
         {
-            lock (received)
-            {
-                byte[] data = received.ToArray();
-                received.Clear();
-                return data;
-            }
+            return frames.Take();
         }
 
         public void WriteCmdToComPort(byte[] outBytes)

@@ -1,12 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace _850HXL_Controller
 {
     /// <summary>
-    /// Reads the device's USB pipe on a thread of its own and hands what it read to the form;
-    /// writes go straight to the other pipe.
+    /// Reads the device's USB pipe on a thread of its own and hands each whole reply frame to the
+    /// form; writes go straight to the other pipe.
     /// </summary>
     class USBcommThread
     {
@@ -21,7 +20,7 @@ namespace _850HXL_Controller
         private readonly FrmMain form;
         private readonly IntPtr readHandle;
         private readonly IntPtr writeHandle;
-        private readonly List<byte> received = new List<byte>();
+        private readonly ReplyFrames frames = new ReplyFrames();
 
         public USBcommThread(FrmMain form, IntPtr readHandle, IntPtr writeHandle)
         {
@@ -42,24 +41,16 @@ namespace _850HXL_Controller
                 uint read;
                 if (!ReadFile(readHandle, buffer, (uint)buffer.Length, out read, IntPtr.Zero) || read == 0)
                     continue;
-                lock (received)
-                {
-                    for (int i = 0; i < read; i++)
-                        received.Add(buffer[i]);
-                }
-                form.Invoke(form.threadDelegate);
+                for (int i = 0; i < read; i++)
+                    if (frames.Add(buffer[i]))
+                        form.Invoke(form.threadDelegate);
             }
         }
 
-        /// <summary>Returns and forgets what was read since the last call.</summary>
+        /// <summary>Returns and forgets the whole frames read since the last call.</summary>
         public byte[] GetData()
         {
-            lock (received)
-            {
-                byte[] data = received.ToArray();
-                received.Clear();
-                return data;
-            }
+            return frames.Take();
         }
 
         public void SendData(byte[] outBytes)

@@ -33,13 +33,14 @@ sealed class Device : IDisposable
             Thread.Sleep(50);
     }
 
-    /// <summary>The stand-in, answering with the sample EDID or the given one.</summary>
-    public static Device Start(byte[] edid = null)
+    /// <summary>The stand-in, answering with the sample EDID or the given one; on USB, Port is its folder.</summary>
+    public static Device Start(byte[] edid = null, bool usb = false)
     {
         string file = "";
         if (edid != null)
             File.WriteAllBytes(file = Path.GetTempFileName(), edid);
-        var d = new Device(Path.Combine(Root, "stubs/device/start.sh"), file, "/dev/ttyUSB" + next++);
+        var d = new Device(Path.Combine(Root, "stubs/device/start.sh"), (usb ? "--usb " : "") + file,
+            usb ? "/tmp/850hxl-usb/usb#vid_03eb&pid_6124#1/PIPE01" : "/dev/ttyUSB" + next++);
         d.process.StandardOutput.ReadLine();
         return d;
     }

@@ -32,10 +32,11 @@ public class DeviceTests
     static OutputStatus Status(FrmMain frm) => C<CommandsParser>(frm, "cmdParser").GetOutputStatus();
     static string Line(FrmMain frm, string toggle, int n) => Tog(frm, toggle).getLineText(n).text;
 
-    internal static void Connect(FrmMain frm, string port)
+    internal static void Connect(FrmMain frm, string port, bool usb = false)
     {
         Ui.Answer<ConnectionDlg>(dlg =>
         {
+            Ui.Get<RadioButton>(dlg, "radioUSB").Checked = usb;
             Ui.Get<ListBox>(dlg, "listConnections").SelectedItem = port;
             Ui.Get<Button>(dlg, "btnOk").PerformClick();
         });
@@ -43,9 +44,9 @@ public class DeviceTests
     }
 
     /// <summary>Connects and waits for the version and the seven user timings.</summary>
-    internal static void ConnectAndWait(FrmMain frm, string port)
+    internal static void ConnectAndWait(FrmMain frm, string port, bool usb = false)
     {
-        Connect(frm, port);
+        Connect(frm, port, usb);
         Assert.True(Ui.Until(() => Idle(frm) && C<byte[][]>(frm, "userDefResBytes").All(b => b != null)));
     }
 
@@ -331,6 +332,25 @@ public class DeviceTests
                     new[] { "lblManufacturerData", "lblProductCodeData", "lblSerialNumberData", "lblInputSignalData", "lblNativeResolutionData" }
                         .Select(n => C<KLabel>(frm, n).LabelText));
                 Assert.True(Ui.Until(() => C<KButton>(frm, "kBtnAdvancedSettings").ButtonEnabled));
+            }
+        });
+    }
+
+    [Fact]
+    public void UsbConnectsAndRunsASelection()
+    {
+        Ui.Run(() =>
+        {
+            using (var device = Device.Start(usb: true))
+            using (var frm = Open())
+            {
+                ConnectAndWait(frm, System.IO.Path.GetDirectoryName(device.Port), usb: true);
+                Assert.False(C<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").Available);
+                Assert.Equal("1920x1080 60", Line(frm, "kTogRes17", 2));
+                Ui.Click(Tog(frm, "kTogPattern10"));
+                Assert.True(Ui.Until(() => Idle(frm) && Status(frm).Pattern == 9 && Tog(frm, "kTogPattern10").Selected));
+                Ui.Click(C<KButton>(frm, "kBtnConnect"));
+                Assert.Equal("Connect", C<KButton>(frm, "kBtnConnect").Text);
             }
         });
     }
