@@ -143,13 +143,6 @@ namespace KMain.KControls
         public bool Seleceted { get { return seleceted; } set { seleceted = value; Invalidate(); } }
         public StringAlignment TextHorizontalAnlignment { get; set; }
 
-        protected override void OnClick(EventArgs e)
-        {
-            if (SelectOnClick)
-                Seleceted = !Seleceted;
-            base.OnClick(e);
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             Color back = !Enabled ? Color.FromArgb(210, 210, 210) : Seleceted ? KStyle.K_STYE_BUTTON_NORMAL : ActualColor;
@@ -205,8 +198,6 @@ namespace KMain.KControls
         public KEdit()
         {
             Controls.Add(box);
-            box.TextChanged += (s, e) => TextWasChanged = true;
-            box.KeyPress += (s, e) => { if (NumericOnly && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar)) e.Handled = true; };
             box.Leave += (s, e) =>
             {
                 if (Leave != null) Leave(this, e);

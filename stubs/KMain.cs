@@ -83,14 +83,9 @@ namespace KMain
         public static Color K_STYE_BUTTON_NORMAL = Color.FromArgb(110, 170, 60);
         public static Color K_STYE_BUTTON_OVER = Color.FromArgb(200, 230, 170);
 
-        public static K_STYLES Style { get; private set; }
-        public static K_CATEGORY Category { get; private set; }
-
-        /// <summary>Records the style asked for; every style here has the colours above.</summary>
+        /// <summary>Every style here has the colours above, so there is nothing to switch.</summary>
         public static void SetStyle(K_STYLES style, K_CATEGORY category)
         {
-            Style = style;
-            Category = category;
         }
     }
 
