@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using _850HXL_Controller;
@@ -16,6 +17,7 @@ public class StartTests
             using (var frm = new FrmMain())
             {
                 Assert.Equal("Label", UserResolutionsSettings.Default.Res1Name);
+                Assert.Equal(File.GetLastWriteTime(typeof(FrmMain).Assembly.Location).ToString("dd/MM/yyyy"), KMain.KStyle.K_PORGRAM_RELEASE_DATE);
                 UserResolutionsSettings.Default.Res3Name = "Studio";
             }
             using (var frm = new FrmMain())
