@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Threading;
 
 // The device stand-in (stubs/device/start.sh) on a serial line of its own, or, with no device,
@@ -57,6 +59,31 @@ sealed class Device : IDisposable
                 for (int b; (b = s.ReadByte()) >= 0;)
                     lock (d.heard) d.heard.Add((byte)b);
         }) { IsBackground = true }.Start();
+        return d;
+    }
+
+    // VESA 1920x1080 at 60 Hz: 148.5 MHz, 280 blanking (88 porch, 44 sync), 45 lines (4, 5),
+    // digital separate sync with both polarities positive.
+    internal static readonly byte[] Timing1080p = { 0x02, 0x3A, 0x80, 0x18, 0x71, 0x38, 0x2D, 0x40, 0x58, 0x2C, 0x45, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x1E };
+
+    internal static byte[] MakeEdid(string maker, ushort product, bool digital, string name, string serial)
+    {
+        byte[] e = new byte[128];
+        int id = maker.Aggregate(0, (acc, c) => acc << 5 | (c - 'A' + 1));
+        e[8] = (byte)(id >> 8); e[9] = (byte)id;
+        e[10] = (byte)product; e[11] = (byte)(product >> 8);
+        e[20] = (byte)(digital ? 0x80 : 0x00);
+        Timing1080p.CopyTo(e, 54);
+        Text(0xFF, serial).CopyTo(e, 72);
+        Text(0xFC, name).CopyTo(e, 90);
+        return e;
+    }
+
+    static byte[] Text(byte tag, string text)
+    {
+        byte[] d = new byte[18];
+        d[3] = tag;
+        Encoding.ASCII.GetBytes((text + "\n").PadRight(13)).CopyTo(d, 5);
         return d;
     }
 

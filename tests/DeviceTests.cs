@@ -322,7 +322,7 @@ public class DeviceTests
     {
         Ui.Run(() =>
         {
-            using (var device = Device.Start(EdidTests.MakeEdid("ABC", 0x1234, false, "MyScreen", "S42")))
+            using (var device = Device.Start(Device.MakeEdid("ABC", 0x1234, false, "MyScreen", "S42")))
             using (var frm = Open())
             {
                 ConnectAndWait(frm, device.Port);
