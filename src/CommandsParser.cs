@@ -158,6 +158,9 @@ namespace _850HXL_Controller
 
             // 3, Address right, check the checksum
             int cmdEnd = getCommandLength(bytesStream, frameStartByte) + frameStartByte - 1;
+            // A frame received only partly ends past the buffer: nothing more can be parsed.
+            if (cmdEnd >= bytesStream.Length)
+                return parsingErr;
             int verify = 0;
             // The checksum is the low byte of the sum of every byte after the start byte, up to
             // but not including the checksum byte itself.

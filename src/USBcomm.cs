@@ -331,7 +331,7 @@ namespace _850HXL_Controller
                     DeviceInterfaceData oInterface = new DeviceInterfaceData();
                     oInterface.Size = Marshal.SizeOf(typeof(DeviceInterfaceData));
 
-                    if (sDevicePath.IndexOf(sGUID_Output2) >= 0)
+                    if (sDevicePath != null && sDevicePath.IndexOf(sGUID_Output2) >= 0)
                     {
                         oList_Output.Add(oList_Output.Count.ToString(), sDevicePath);
                     }
