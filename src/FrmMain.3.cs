@@ -89,11 +89,11 @@ namespace _850HXL_Controller
         private void sendCommand(byte[] command, CommandType type)
         {
             // The last command of each type is kept so checkNoResponesSendAgain can resend exactly
-            // it. A newer command of the same type replaces the older one, and the counter keeps
-            // rising rather than restarting.
+            // it. A newer command of the same type replaces the older one and restarts its count at
+            // one send, so the status queries of every tick do not count as resends.
             commandsToBeSend[(int)type] = command;
             devCom.WriteCmdToComPort(command);
-            noResponseCounters[(int)type]++;
+            noResponseCounters[(int)type] = 1;
         }
 
         private void recieveCommand(CommandType type)
@@ -251,6 +251,7 @@ namespace _850HXL_Controller
 				// throws; the loop assumes the toggle is wider than the reserved space.
 				newText = newText.Substring(0, newText.Length - 1);
 			}
+			g.Dispose();
             // Assumes at least two characters survived the trimming; fewer would make Substring
             // throw.
             if (newText != labelText)
@@ -413,10 +414,10 @@ namespace _850HXL_Controller
                         continue;
                     }
                 }
-                // Still waiting after an ignored reply of the awaited type; stop parsing the rest
-                // of this buffer.
+                // Still waiting after an ignored reply of the awaited type; the rest of this buffer
+                // may hold the next awaited reply.
                 if (waitResponse != CommandType.Unknown)
-                    return;
+                    continue;
 
                 sw.Stop(); // Stops the clock counting the number of seconds an event needed to finish.
                 if (cmdParser.GetCurrentCommandType() == CommandType.GetOutputStatus)

@@ -373,7 +373,7 @@ namespace _850HXL_Controller
         private void resetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
-                if (devCom != null || waitResponse != CommandType.Unknown)
+                if (devCom != null && waitResponse == CommandType.Unknown)
                 {
                     sendCommand(cmdComposer.cmdResetDevice(), CommandType.ResetDevice);
                     waitForEvent(CommandType.ResetDevice);
@@ -653,8 +653,9 @@ namespace _850HXL_Controller
             DialogResult dr = frmAdvParameters.ShowDialog();
             frmControlsEnabled(true);
 
-            // The dialog reference is dropped after it closes, so later replies do not reach a
-            // closed form.
+            // The dialog is released and its reference dropped after it closes, so later replies
+            // do not reach a closed form.
+            frmAdvParameters.Dispose();
             frmAdvParameters = null;
         }
 

@@ -133,7 +133,8 @@ public class DeviceTests
                 Connect(frm, line.Port);
                 AnswerConfirm(d => "ok");
                 byte[] heard = line.Heard;
-                Assert.True(Enumerable.Range(0, heard.Length - 5).Count(i => heard.Skip(i).Take(6).SequenceEqual(version)) >= 2);
+                foreach (byte[] sent in new[] { version, new CommandsComposer().cmdGetAllDetailedTiming() })
+                    Assert.True(Enumerable.Range(0, heard.Length - 5).Count(i => heard.Skip(i).Take(6).SequenceEqual(sent)) >= 2);
 
                 C<CheckBox>(frm, "btnCancelTimeout").Checked = true;
                 Connect(frm, line.Port);
