@@ -688,9 +688,10 @@ namespace _850HXL_Controller
                clearAdditionalResTabSelection();
                clearCEA861ResTabSelection();
            }
-           //Otherwise, nothing should be changed
-           else
+           //Otherwise, nothing should be changed: timings accepted before stay chosen
+           else if (chooseMethod != ChoosedBy.Advanced)
                chooseMethod = ChoosedBy.Nothing;
+           fr.Dispose();
         }
         private byte[] getPreDefinedDetailedTiming (int index, Ratios ratio, bool reducedBlanking)
         {

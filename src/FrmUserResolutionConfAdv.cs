@@ -468,8 +468,6 @@ namespace _850HXL_Controller
                 }
                 else
                 {
-                    // No totals are recalculated here. The new clock shows up in the frequencies
-                    // only after another field that calls fillFreqAndTotal is left.
                     pixelClock = enteredValue;
                 }
             }
@@ -479,6 +477,7 @@ namespace _850HXL_Controller
                 error.ShowDialog();
                 resetField(FieldTypes.PIXEL_CLK);
             }
+            fillFreqAndTotal();
         }
 
         #endregion
@@ -711,10 +710,11 @@ namespace _850HXL_Controller
                 tmp |= 24;
             }
 
-            if (kComboSerrations.getText() == "Serrations")
+            // Bit 2 is the vertical polarity for Digital Separate and serrations for the other types.
+            if (kComboSerrations.getText() == "Serrations" && kComboDigitalSync.getText() != "Digital Separate")
                 tmp |= 4;
 
-            if (kComboVerSyncPolar.getText() == "+")
+            if (kComboVerSyncPolar.getText() == "+" && kComboDigitalSync.getText() == "Digital Separate")
                 tmp |= 4;
 
             if (kComboHorSyncPolar.getText() == "+")
@@ -864,12 +864,15 @@ namespace _850HXL_Controller
 
         private void kTogTabEdid_Click(object sender, EventArgs e)
         {
-            showEdidTab();
+            // A click on the tab already shown keeps its edits.
+            if (!isEdidTab)
+                showEdidTab();
         }
 
         private void kTogTabTimming_Click(object sender, EventArgs e)
         {
-            showTimingTab();
+            if (isEdidTab)
+                showTimingTab();
         }
 
         private void kBtnCancel_Click(object sender, EventArgs e)

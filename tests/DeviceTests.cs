@@ -270,6 +270,8 @@ public class DeviceTests
             {
                 ConnectAndWait(frm, device.Port);
                 var refused = new System.Collections.Generic.List<string>();
+                // What the dialog showed, checked once it is closed: a failed check inside would leave it open.
+                var kept = new System.Collections.Generic.List<string>();
                 ConfigureResolution17(frm, d =>
                 {
                     Ui.Answer<FrmUserResolutionConfAdv>(a =>
@@ -278,16 +280,29 @@ public class DeviceTests
                         Leave(Ui.Get<KEdit>(a, "kEditVerActive"), "5000");
                         Assert.Equal("1080", Ui.Get<KEdit>(a, "kEditVerActive").EditText);
                         Leave(Ui.Get<KEdit>(a, "kEditVerActive"), "720");
+                        Ui.Click(Tog(a, "kTogTabTimming"));
+                        kept.Add(Ui.Get<KEdit>(a, "kEditVerActive").EditText);
+                        foreach (var (combo, text) in new[] { ("kComboDigitalSync", "Analog"), ("kComboSerrations", "Serrations"),
+                            ("kComboDigitalSync", "Digital Separate"), ("kComboVerSyncPolar", "-") })
+                            Ui.Get<KCombo>(a, combo).setText(text);
                         Ui.Click(Tog(a, "kTogTabEdid"));
+                        kept.Add(Ui.Get<KEdit>(a, "kEditDetailedTim17").EditText);
                         Ui.Answer<ErrorDialog>(e => { refused.Add(Ui.Get<Label>(e, "message").Text); e.Close(); });
                         Leave(Ui.Get<KEdit>(a, "kEditDetailedTim2"), "ZZ");
                         Assert.Equal("80", Ui.Get<KEdit>(a, "kEditDetailedTim2").EditText);
                         Leave(Ui.Get<KEdit>(a, "kEditDetailedTim2"), "00");
                         Leave(Ui.Get<KEdit>(a, "kEditDetailedTim4"), "50");
+                        Ui.Click(Tog(a, "kTogTabEdid"));
+                        kept.Add(Ui.Get<KEdit>(a, "kEditDetailedTim4").EditText);
                         Ui.Click(Ui.Get<KButton>(a, "kBtnOk"));
                     });
                     Ui.Click(Ui.Get<KButton>(d, "kBtnAdvancedConf"));
+                    // Opened again and cancelled, the dialog leaves the accepted timing chosen.
+                    Ui.Answer<FrmUserResolutionConfAdv>(a => Ui.Click(Ui.Get<KButton>(a, "kBtnCancel")));
+                    Ui.Click(Ui.Get<KButton>(d, "kBtnAdvancedConf"));
                 });
+                Assert.True(Ui.Until(() => kept.Count == 3));
+                Assert.Equal(new[] { "720", "1A", "50" }, kept);
                 Assert.True(Ui.Until(() => Line(frm, "kTogRes17", 2) == "1280x720 127"));
                 Assert.Equal(new[] { "Vertical lines must be between 0 to 4095", "Value max be written in a hexadecimal format." }, refused);
             }
