@@ -50,9 +50,9 @@ namespace _850HXL_Controller
         /// One slot per CommandType value; sendCommand and recieveCommand index this and
         /// commandsToBeSend by (int)type, so a type value of 14 or more would throw.
         /// </summary>
-        private byte[] noResponseCounters = new byte[14];
-        private byte[][] commandsToBeSend = new byte[14][];
-        private int timeOutValue = 5;
+        private byte[] noResponseCounters = new byte[SIZEOF_COMMANDTYPE_ENUM];
+        private byte[][] commandsToBeSend = new byte[SIZEOF_COMMANDTYPE_ENUM][];
+        private int timeOutValue = TIMEOUT_VALUE;
         private bool wasMinimized = false;
 
         private void initialiseNoResponseCounters()
@@ -77,7 +77,7 @@ namespace _850HXL_Controller
             {
                 if (noResponseCounters[i] > 0)
                 {
-                    if (noResponseCounters[i] > 2)
+                    if (noResponseCounters[i] > MAX_RESEND_TIMES)
                         return true;
                     devCom.WriteCmdToComPort(commandsToBeSend[i]);
                     noResponseCounters[i]++;
@@ -226,7 +226,7 @@ namespace _850HXL_Controller
                 case 6:
                     return UserResolutionsSettings.Default.Res7ResNum;
                 default:
-                    return 255;
+                    return NOTHING;
             }
         }
 
@@ -238,12 +238,12 @@ namespace _850HXL_Controller
 		private void changeUserResLabelText(string labelText, int resIndex)
 		{
 			Graphics g = CreateGraphics();
-			SizeF sPixelTxt = g.MeasureString("9999x9999i 999", dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(2).font);
+			SizeF sPixelTxt = g.MeasureString("9999x9999i 999", dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(LABEL_RES_NAME).font);
 			string newText = labelText;
 			while (true)
 			{
-				SizeF sCurrent = g.MeasureString(newText, dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(1).font);
-				float cCurrent = dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(1).location.X + sCurrent.Width;
+				SizeF sCurrent = g.MeasureString(newText, dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(LABEL_NAME).font);
+				float cCurrent = dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(LABEL_NAME).location.X + sCurrent.Width;
 				float cMaxWidth = dictControls[INDEX_USERDEFINED_RES + resIndex].Size.Width - sPixelTxt.Width;
 				if (cCurrent <= cMaxWidth)
 					break;
@@ -257,7 +257,7 @@ namespace _850HXL_Controller
             if (newText != labelText)
                 newText = newText.Substring(0, newText.Length - 2) + "...";
 
-			dictControls[INDEX_USERDEFINED_RES + resIndex].setText(1, newText);
+			dictControls[INDEX_USERDEFINED_RES + resIndex].setText(LABEL_NAME, newText);
 			toolTip1.SetToolTip(dictControls[INDEX_USERDEFINED_RES + resIndex], labelText);
 			dictControls[INDEX_USERDEFINED_RES + resIndex].createBuffer();
 		}
@@ -513,7 +513,7 @@ namespace _850HXL_Controller
                     }
                     EDIDManager.CEA_Editor.Detailed_Timing dtEdidPart = new EDIDManager.CEA_Editor.Detailed_Timing(cmdParser.GetCurrentEdidPart().getBytes(), 0);
                     int kToggleIndex = INDEX_USERDEFINED_RES + cmdParser.GetCurrentEdidPart().Index;
-                    dictControls[kToggleIndex].setText(2, getUserDefinedResolutionName(dtEdidPart));
+                    dictControls[kToggleIndex].setText(LABEL_RES_NAME, getUserDefinedResolutionName(dtEdidPart));
                     dictControls[kToggleIndex].createBuffer();
                 }
                 else if (cmdParser.GetCurrentCommandType() == CommandType.GetMonitorEDID)

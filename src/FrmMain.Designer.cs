@@ -2493,7 +2493,7 @@ namespace _850HXL_Controller
             kLblOutColorSpace.BackColor = Color.White;
             kLblOutColorSpace.ForeColor = Color.DimGray;
             kLblOutColorSpace.LabelText = "";
-            kLblOutColorSpace.Location = new Point(295, INDEX_SWITCH_DELAY);
+            kLblOutColorSpace.Location = new Point(295, 77);
             kLblOutColorSpace.Name = "kLblOutColorSpace";
             kLblOutColorSpace.Size = new Size(92, 15);
             kLblOutColorSpace.TabIndex = 315;
@@ -2537,7 +2537,7 @@ namespace _850HXL_Controller
             kLblDevColorSpace.BackColor = Color.White;
             kLblDevColorSpace.ForeColor = Color.DimGray;
             kLblDevColorSpace.LabelText = "";
-            kLblDevColorSpace.Location = new Point(93, INDEX_SWITCH_DELAY);
+            kLblDevColorSpace.Location = new Point(93, 77);
             kLblDevColorSpace.Name = "kLblDevColorSpace";
             kLblDevColorSpace.Size = new Size(92, 15);
             kLblDevColorSpace.TabIndex = 307;
@@ -2592,7 +2592,7 @@ namespace _850HXL_Controller
             kLabel43.BackColor = Color.White;
             kLabel43.ForeColor = Color.DimGray;
             kLabel43.LabelText = "";
-            kLabel43.Location = new Point(81, INDEX_RESOLUTIONS);
+            kLabel43.Location = new Point(81, 32);
             kLabel43.Name = "kLabel43";
             kLabel43.Size = new Size(92, 15);
             kLabel43.TabIndex = 310;
@@ -2669,7 +2669,7 @@ namespace _850HXL_Controller
             kLabel36.BackColor = Color.White;
             kLabel36.ForeColor = Color.DimGray;
             kLabel36.LabelText = "";
-            kLabel36.Location = new Point(295, INDEX_RESOLUTIONS);
+            kLabel36.Location = new Point(295, 32);
             kLabel36.Name = "kLabel36";
             kLabel36.Size = new Size(92, 15);
             kLabel36.TabIndex = 297;
@@ -2702,7 +2702,7 @@ namespace _850HXL_Controller
             kLabel51.BackColor = Color.White;
             kLabel51.ForeColor = Color.Black;
             kLabel51.LabelText = "Color Space:";
-            kLabel51.Location = new Point(220, INDEX_SWITCH_DELAY);
+            kLabel51.Location = new Point(220, 77);
             kLabel51.Name = "kLabel51";
             kLabel51.Size = new Size(68, 15);
             kLabel51.TabIndex = 295;
@@ -2779,7 +2779,7 @@ namespace _850HXL_Controller
             kLabel59.BackColor = Color.White;
             kLabel59.ForeColor = Color.Black;
             kLabel59.LabelText = "Color Space:";
-            kLabel59.Location = new Point(5, INDEX_SWITCH_DELAY);
+            kLabel59.Location = new Point(5, 77);
             kLabel59.Name = "kLabel59";
             kLabel59.Size = new Size(68, 15);
             kLabel59.TabIndex = 287;

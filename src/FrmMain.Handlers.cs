@@ -93,7 +93,7 @@ namespace _850HXL_Controller
             // Each connection starts with seven empty user timing slots.
             // saveUserDefinedResolutions writes only when all seven are filled, so a session that
             // never read every slot leaves the stored values alone.
-            userDefResBytes = new byte[7][] {null, null, null, null, null, null, null};
+            userDefResBytes = new byte[USER_DEFINED_RESOLUTIONS_COUNT][] {null, null, null, null, null, null, null};
 
             ConnectionDlg connectDlg = new ConnectionDlg();
             connectDlg.ShowDialog(this);
@@ -494,7 +494,7 @@ namespace _850HXL_Controller
         /// <summary>
         /// Maps a position in the editor's predefined list to the device's group number. The
         /// numbers are not in list order, so entries must be added in pairs. Unknown positions give
-        /// 255.
+        /// NOTHING.
         /// </summary>
         private byte getProperResolutonValue(int index)
         {
@@ -552,7 +552,7 @@ namespace _850HXL_Controller
                     return 20;
 
                 case 17:    // 1600x1200pН85 (4:3), сигнал DVI (HDMI)
-                    return DETAILED_TIMING_BLOCK_SIZE;
+                    return 18;
 
                 case 18:    // 1024x768pН75 (4:3), сигнал DVI (HDMI)
                     return 12;
@@ -588,7 +588,7 @@ namespace _850HXL_Controller
                     return 15;
 
                 default:
-                    return 255;
+                    return NOTHING;
             }
         }
 
