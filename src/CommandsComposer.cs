@@ -65,17 +65,13 @@ namespace _850HXL_Controller
         public byte[] cmdSetOutputEncDec(EncDec encDec)
         {
             // The enum position is sent as the byte: Encryption is 0 and decryption is 1.
-            byte val = (byte)encDec;
-            byte[] sbuf = cmdSetOutputEncDec(val);
-            return sbuf;
+            return cmdSetOutputEncDec((byte)encDec);
         }
 
 
         public byte[] cmdGetDeviceStatus()
         {
-            byte[] sbuf = new byte[] { 0xEB, deviceAddress, 0xE4, 0x01, 0x00, 0x00 };
-
-            return sbuf;
+            return new byte[] { 0xEB, deviceAddress, 0xE4, 0x01, 0x00, 0x00 };
         }
 
         public byte[] cmdSetOutputStatus(OutputStatusOf statusOf, byte val)
@@ -119,10 +115,10 @@ namespace _850HXL_Controller
         {
             byte[] buf = new byte[43];
             buf[0] = 0xEB;
-            buf[1] = (byte)deviceAddress;
-            buf[2] = (byte)0xEA;
-            buf[3] = (byte)38;
-            buf[4] = (byte)blockIndex;
+            buf[1] = deviceAddress;
+            buf[2] = 0xEA;
+            buf[3] = 38;
+            buf[4] = blockIndex;
             buf[5] = (byte)(performImmediately ? 1 : 0);
             int j = 6;
             foreach (byte bt in bytes)
@@ -153,12 +149,11 @@ namespace _850HXL_Controller
 
         public byte[] cmdSetupDetailedTimingByPredefinedRes(byte blockIndex, bool performImmediately, byte groupNum)
         {
-            byte _performImmediately = (byte)(performImmediately ? 1 : 0);
             // The payload is the slot index, the apply-now flag and the group number.
             byte[] sbuf = new byte[] { 0xEB, deviceAddress, 0xEA, 0x03, 0x00, 0x00, 0x00, 0x00 };
             sbuf[4] = blockIndex;
-            sbuf[5] = _performImmediately;
-            sbuf[6] = (byte)groupNum;
+            sbuf[5] = (byte)(performImmediately ? 1 : 0);
+            sbuf[6] = groupNum;
             return sbuf;
         }
 

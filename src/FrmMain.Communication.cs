@@ -467,7 +467,7 @@ namespace _850HXL_Controller
                 {
                     // Stores the timing block at the slot given by the device index; slots stay
                     // null until all seven have arrived.
-                    userDefResBytes[(int)(cmdParser.GetCurrentEdidPart().Index)] = cmdParser.GetCurrentEdidPart().getBytes();
+                    userDefResBytes[cmdParser.GetCurrentEdidPart().Index] = cmdParser.GetCurrentEdidPart().getBytes();
                     // The stored copy is compared only once, after all seven blocks are in and a
                     // stored copy exists. An empty Res1Edid skips the check, and then
                     // needCheckValidLabels stays true.

@@ -335,18 +335,16 @@ namespace _850HXL_Controller
         /// </summary>
         private int calc_RefreshRate(CEA_Editor.Detailed_Timing detailed_timing)
         {
-            float actvVal = float.Parse(detailed_timing.GetPixelClock());
+            float pixelClockVal = float.Parse(detailed_timing.GetPixelClock());
             float hblankingVal = float.Parse(detailed_timing.GetHorizontalBlanking());
             float vblankingVal = float.Parse(detailed_timing.GetVerticalBlanking());
             float activeHVal = float.Parse(detailed_timing.GetHorizontalAddressableVideo());
             float activeVVal = float.Parse(detailed_timing.GetVerticalAddressableVideo());
-            float vRBL = vblankingVal + activeVVal;
-            float hRBL = hblankingVal + activeHVal;
+            float vTotal = vblankingVal + activeVVal;
+            float hTotal = hblankingVal + activeHVal;
             // The result is rounded to the nearest whole rate, so 59.94 is shown as 60.
-            float calc = (actvVal * 1000) / (hRBL * vRBL);
-            int refreshRateINT = (int)Math.Round(calc);
-         
-            return refreshRateINT;
+            float calc = (pixelClockVal * 1000) / (hTotal * vTotal);
+            return (int)Math.Round(calc);
         }
         /* Returns the label text for a user defined resolution. */
         private string getUserDefinedResolutionName(CEA_Editor.Detailed_Timing detailed_timing)
@@ -650,7 +648,7 @@ namespace _850HXL_Controller
 
             // запустить окно
             frmControlsEnabled(false);
-            DialogResult dr = frmAdvParameters.ShowDialog();
+            frmAdvParameters.ShowDialog();
             frmControlsEnabled(true);
 
             // The dialog is released and its reference dropped after it closes, so later replies

@@ -695,7 +695,7 @@ namespace _850HXL_Controller
         }
         private byte[] getPreDefinedDetailedTiming (int index, Ratios ratio, bool reducedBlanking)
         {
-            double pixelClock = 0, hAddVid = 0, hBlanking = 0, vAddVid = 0, vBlanking = 0, hSyncPulse = 0, hFrontPorch = 0, vFrontPorch = 0;
+            double pixelClock = 0, hAddVid = 0, hBlanking = 0, vAddVid = 0, vBlanking = 0, hSyncPulse = 0, hFrontPorch = 0;
 
             const double DEFAULT_VERTICAL_PORCH = 3;
             byte[] result = new byte[18];

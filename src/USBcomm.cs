@@ -150,8 +150,6 @@ namespace _850HXL_Controller
         /// </summary>
         private string FindDevice()
         {
-            string deviceAddress = string.Empty;
-
             Guid gHID = new Guid("{E6EF7DCD-1795-4A08-9FBF-AA78423C26F0}");
 
             int nIndex = 0;
@@ -308,10 +306,9 @@ namespace _850HXL_Controller
         public Dictionary<string, string> GetDevicesList()
         {
             Dictionary<string, string> oList_Output = new Dictionary<string, string>();
-            string sGUID_Output1 = string.Empty;
-            // 1003 is decimal and 0x6124 is hex. Both are written as four lowercase hex digits, so
-            // 1003 becomes "03eb". The IndexOf match against the path is case-sensitive.
-            string sGUID_Output2 = string.Format("vid_{0:x4}&pid_{1:x4}", 1003, 0x6124);
+            // Both ids are written as four lowercase hex digits, "vid_03eb&pid_6124". The IndexOf
+            // match against the path is case-sensitive.
+            string sGUID_Output2 = string.Format("vid_{0:x4}&pid_{1:x4}", 0x03EB, 0x6124);
             Guid gHID = new Guid("{E6EF7DCD-1795-4A08-9FBF-AA78423C26F0}");
 
             int nIndex = 0;
@@ -328,8 +325,6 @@ namespace _850HXL_Controller
                 while (SetupDiEnumDeviceInterfaces(hInfoSet1, 0, ref gHID, (uint)nIndex, ref oInterface1))
                 {
                     sDevicePath = GetDevicePath(hInfoSet1, ref oInterface1);
-                    DeviceInterfaceData oInterface = new DeviceInterfaceData();
-                    oInterface.Size = Marshal.SizeOf(typeof(DeviceInterfaceData));
 
                     if (sDevicePath != null && sDevicePath.IndexOf(sGUID_Output2) >= 0)
                     {
