@@ -29,10 +29,10 @@ namespace _850HXL_Controller
         private void InitializeComponent()
         {
             this.panelTiming = new System.Windows.Forms.Panel();
-            this.kEditVerFrequency = new KMain.KControls.KLabel();
-            this.kEditVerTotal = new KMain.KControls.KLabel();
-            this.kEditHorFrequency = new KMain.KControls.KLabel();
-            this.kEditHorTotal = new KMain.KControls.KLabel();
+            this.kLblVerFrequency = new KMain.KControls.KLabel();
+            this.kLblVerTotal = new KMain.KControls.KLabel();
+            this.kLblHorFrequency = new KMain.KControls.KLabel();
+            this.kLblHorTotal = new KMain.KControls.KLabel();
             this.kComboSerrations = new KMain.KControls.KCombo();
             this.kComboDigitalSync = new KMain.KControls.KCombo();
             this.kComboScanType = new KMain.KControls.KCombo();
@@ -117,10 +117,10 @@ namespace _850HXL_Controller
             // panelTiming
             // 
             this.panelTiming.BackColor = System.Drawing.Color.Transparent;
-            this.panelTiming.Controls.Add(this.kEditVerFrequency);
-            this.panelTiming.Controls.Add(this.kEditVerTotal);
-            this.panelTiming.Controls.Add(this.kEditHorFrequency);
-            this.panelTiming.Controls.Add(this.kEditHorTotal);
+            this.panelTiming.Controls.Add(this.kLblVerFrequency);
+            this.panelTiming.Controls.Add(this.kLblVerTotal);
+            this.panelTiming.Controls.Add(this.kLblHorFrequency);
+            this.panelTiming.Controls.Add(this.kLblHorTotal);
             this.panelTiming.Controls.Add(this.kComboSerrations);
             this.panelTiming.Controls.Add(this.kComboDigitalSync);
             this.panelTiming.Controls.Add(this.kComboScanType);
@@ -157,53 +157,53 @@ namespace _850HXL_Controller
             this.panelTiming.Size = new System.Drawing.Size(407, 427);
             this.panelTiming.TabIndex = 12;
             // 
-            // kEditVerFrequency
+            // kLblVerFrequency
             // 
-            this.kEditVerFrequency.BackColor = System.Drawing.Color.White;
-            this.kEditVerFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditVerFrequency.ForeColor = System.Drawing.Color.Black;
-            this.kEditVerFrequency.LabelText = "Freq2";
-            this.kEditVerFrequency.Location = new System.Drawing.Point(277, 270);
-            this.kEditVerFrequency.Name = "kEditVerFrequency";
-            this.kEditVerFrequency.Size = new System.Drawing.Size(76, 19);
-            this.kEditVerFrequency.TabIndex = 43;
-            this.kEditVerFrequency.Vertical = false;
+            this.kLblVerFrequency.BackColor = System.Drawing.Color.White;
+            this.kLblVerFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblVerFrequency.ForeColor = System.Drawing.Color.Black;
+            this.kLblVerFrequency.LabelText = "Freq2";
+            this.kLblVerFrequency.Location = new System.Drawing.Point(277, 270);
+            this.kLblVerFrequency.Name = "kLblVerFrequency";
+            this.kLblVerFrequency.Size = new System.Drawing.Size(76, 19);
+            this.kLblVerFrequency.TabIndex = 43;
+            this.kLblVerFrequency.Vertical = false;
             // 
-            // kEditVerTotal
+            // kLblVerTotal
             // 
-            this.kEditVerTotal.BackColor = System.Drawing.Color.White;
-            this.kEditVerTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditVerTotal.ForeColor = System.Drawing.Color.Black;
-            this.kEditVerTotal.LabelText = "Total Sum";
-            this.kEditVerTotal.Location = new System.Drawing.Point(277, 166);
-            this.kEditVerTotal.Name = "kEditVerTotal";
-            this.kEditVerTotal.Size = new System.Drawing.Size(76, 19);
-            this.kEditVerTotal.TabIndex = 41;
-            this.kEditVerTotal.Vertical = false;
+            this.kLblVerTotal.BackColor = System.Drawing.Color.White;
+            this.kLblVerTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblVerTotal.ForeColor = System.Drawing.Color.Black;
+            this.kLblVerTotal.LabelText = "Total Sum";
+            this.kLblVerTotal.Location = new System.Drawing.Point(277, 166);
+            this.kLblVerTotal.Name = "kLblVerTotal";
+            this.kLblVerTotal.Size = new System.Drawing.Size(76, 19);
+            this.kLblVerTotal.TabIndex = 41;
+            this.kLblVerTotal.Vertical = false;
             // 
-            // kEditHorFrequency
+            // kLblHorFrequency
             // 
-            this.kEditHorFrequency.BackColor = System.Drawing.Color.White;
-            this.kEditHorFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditHorFrequency.ForeColor = System.Drawing.Color.Black;
-            this.kEditHorFrequency.LabelText = "Freq1";
-            this.kEditHorFrequency.Location = new System.Drawing.Point(150, 270);
-            this.kEditHorFrequency.Name = "kEditHorFrequency";
-            this.kEditHorFrequency.Size = new System.Drawing.Size(76, 19);
-            this.kEditHorFrequency.TabIndex = 42;
-            this.kEditHorFrequency.Vertical = false;
+            this.kLblHorFrequency.BackColor = System.Drawing.Color.White;
+            this.kLblHorFrequency.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblHorFrequency.ForeColor = System.Drawing.Color.Black;
+            this.kLblHorFrequency.LabelText = "Freq1";
+            this.kLblHorFrequency.Location = new System.Drawing.Point(150, 270);
+            this.kLblHorFrequency.Name = "kLblHorFrequency";
+            this.kLblHorFrequency.Size = new System.Drawing.Size(76, 19);
+            this.kLblHorFrequency.TabIndex = 42;
+            this.kLblHorFrequency.Vertical = false;
             // 
-            // kEditHorTotal
+            // kLblHorTotal
             // 
-            this.kEditHorTotal.BackColor = System.Drawing.Color.White;
-            this.kEditHorTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.kEditHorTotal.ForeColor = System.Drawing.Color.Black;
-            this.kEditHorTotal.LabelText = "Total Sum";
-            this.kEditHorTotal.Location = new System.Drawing.Point(150, 166);
-            this.kEditHorTotal.Name = "kEditHorTotal";
-            this.kEditHorTotal.Size = new System.Drawing.Size(76, 19);
-            this.kEditHorTotal.TabIndex = 40;
-            this.kEditHorTotal.Vertical = false;
+            this.kLblHorTotal.BackColor = System.Drawing.Color.White;
+            this.kLblHorTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.kLblHorTotal.ForeColor = System.Drawing.Color.Black;
+            this.kLblHorTotal.LabelText = "Total Sum";
+            this.kLblHorTotal.Location = new System.Drawing.Point(150, 166);
+            this.kLblHorTotal.Name = "kLblHorTotal";
+            this.kLblHorTotal.Size = new System.Drawing.Size(76, 19);
+            this.kLblHorTotal.TabIndex = 40;
+            this.kLblHorTotal.Vertical = false;
             // 
             // kComboSerrations
             // 
@@ -987,7 +987,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim17.TabIndex = 37;
             this.kEditDetailedTim17.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim17.TextWasChanged = false;
-            this.kEditDetailedTim17.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim17.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim16
             // 
@@ -1003,7 +1003,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim16.TabIndex = 35;
             this.kEditDetailedTim16.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim16.TextWasChanged = false;
-            this.kEditDetailedTim16.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim16.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim15
             // 
@@ -1019,7 +1019,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim15.TabIndex = 33;
             this.kEditDetailedTim15.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim15.TextWasChanged = false;
-            this.kEditDetailedTim15.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim15.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim14
             // 
@@ -1035,7 +1035,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim14.TabIndex = 31;
             this.kEditDetailedTim14.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim14.TextWasChanged = false;
-            this.kEditDetailedTim14.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim14.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim13
             // 
@@ -1051,7 +1051,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim13.TabIndex = 29;
             this.kEditDetailedTim13.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim13.TextWasChanged = false;
-            this.kEditDetailedTim13.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim13.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim12
             // 
@@ -1067,7 +1067,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim12.TabIndex = 27;
             this.kEditDetailedTim12.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim12.TextWasChanged = false;
-            this.kEditDetailedTim12.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim12.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim11
             // 
@@ -1083,7 +1083,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim11.TabIndex = 25;
             this.kEditDetailedTim11.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim11.TextWasChanged = false;
-            this.kEditDetailedTim11.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim11.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim10
             // 
@@ -1099,7 +1099,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim10.TabIndex = 23;
             this.kEditDetailedTim10.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim10.TextWasChanged = false;
-            this.kEditDetailedTim10.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim10.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim9
             // 
@@ -1115,7 +1115,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim9.TabIndex = 21;
             this.kEditDetailedTim9.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim9.TextWasChanged = false;
-            this.kEditDetailedTim9.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim9.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim8
             // 
@@ -1131,7 +1131,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim8.TabIndex = 19;
             this.kEditDetailedTim8.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim8.TextWasChanged = false;
-            this.kEditDetailedTim8.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim8.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim7
             // 
@@ -1147,7 +1147,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim7.TabIndex = 17;
             this.kEditDetailedTim7.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim7.TextWasChanged = false;
-            this.kEditDetailedTim7.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim7.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim6
             // 
@@ -1163,7 +1163,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim6.TabIndex = 15;
             this.kEditDetailedTim6.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim6.TextWasChanged = false;
-            this.kEditDetailedTim6.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim6.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim5
             // 
@@ -1179,7 +1179,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim5.TabIndex = 13;
             this.kEditDetailedTim5.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim5.TextWasChanged = false;
-            this.kEditDetailedTim5.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim5.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim4
             // 
@@ -1195,7 +1195,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim4.TabIndex = 11;
             this.kEditDetailedTim4.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim4.TextWasChanged = false;
-            this.kEditDetailedTim4.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim4.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim3
             // 
@@ -1211,7 +1211,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim3.TabIndex = 9;
             this.kEditDetailedTim3.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim3.TextWasChanged = false;
-            this.kEditDetailedTim3.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim3.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim2
             // 
@@ -1227,7 +1227,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim2.TabIndex = 7;
             this.kEditDetailedTim2.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim2.TextWasChanged = false;
-            this.kEditDetailedTim2.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim2.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim1
             // 
@@ -1243,7 +1243,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim1.TabIndex = 5;
             this.kEditDetailedTim1.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim1.TextWasChanged = false;
-            this.kEditDetailedTim1.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim1.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kEditDetailedTim0
             // 
@@ -1259,7 +1259,7 @@ namespace _850HXL_Controller
             this.kEditDetailedTim0.TabIndex = 3;
             this.kEditDetailedTim0.TextAligemet = System.Windows.Forms.HorizontalAlignment.Left;
             this.kEditDetailedTim0.TextWasChanged = false;
-            this.kEditDetailedTim0.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim0_Leave);
+            this.kEditDetailedTim0.LeaveFocus += new KMain.KControls.KEdit.LeaveFocusHandler(this.kEditDetailedTim_Leave);
             // 
             // kBorder2
             // 

@@ -104,10 +104,10 @@ namespace _850HXL_Controller
         KCombo kComboScanType;
         KCombo kComboVerSyncPolar;
         KCombo kComboHorSyncPolar;
-        KLabel kEditVerFrequency;
-        KLabel kEditVerTotal;
-        KLabel kEditHorFrequency;
-        KLabel kEditHorTotal;
+        KLabel kLblVerFrequency;
+        KLabel kLblVerTotal;
+        KLabel kLblHorFrequency;
+        KLabel kLblHorTotal;
         #endregion
 
         #region Detailed Parameters Fileds
@@ -174,17 +174,17 @@ namespace _850HXL_Controller
             // be attached after it.
             InitializeComponent();
 
-            kEditPixelClock.Leave += new KEdit.LeaveHandler(kEditPixelClock_TextChanged);
-            kEditHorPorch.Leave += new KEdit.LeaveHandler(kEditHorPorch_TextChanged);
-            kEditVerPorch.Leave += new KEdit.LeaveHandler(kEditVerPorch_TextChanged);
-            kEditHorBlank.Leave += new KEdit.LeaveHandler(kEditHorBlank_TextChanged);
-            kEditVerBlank.Leave += new KEdit.LeaveHandler(kEditVerBlank_TextChanged);
-            kEditHorSyncWidth.Leave += new KEdit.LeaveHandler(kEditHorSyncWidth_TextChanged);
-            kEditVerSyncWidth.Leave += new KEdit.LeaveHandler(kEditVerSyncWidth_TextChanged);
-            kEditHorActive.Leave += new KEdit.LeaveHandler(kEditHorActive_TextChanged);
-            kEditVerActive.Leave += new KEdit.LeaveHandler(kEditVerActive_TextChanged);
-            kEditHorBorder.Leave += new KEdit.LeaveHandler(kEditHorBorder_TextChanged);
-            kEditVerBorder.Leave += new KEdit.LeaveHandler(kEditVerBorder_TextChanged);
+            kEditPixelClock.Leave += new KEdit.LeaveHandler(kEditPixelClock_Leave);
+            kEditHorPorch.Leave += new KEdit.LeaveHandler(kEditHorPorch_Leave);
+            kEditVerPorch.Leave += new KEdit.LeaveHandler(kEditVerPorch_Leave);
+            kEditHorBlank.Leave += new KEdit.LeaveHandler(kEditHorBlank_Leave);
+            kEditVerBlank.Leave += new KEdit.LeaveHandler(kEditVerBlank_Leave);
+            kEditHorSyncWidth.Leave += new KEdit.LeaveHandler(kEditHorSyncWidth_Leave);
+            kEditVerSyncWidth.Leave += new KEdit.LeaveHandler(kEditVerSyncWidth_Leave);
+            kEditHorActive.Leave += new KEdit.LeaveHandler(kEditHorActive_Leave);
+            kEditVerActive.Leave += new KEdit.LeaveHandler(kEditVerActive_Leave);
+            kEditHorBorder.Leave += new KEdit.LeaveHandler(kEditHorBorder_Leave);
+            kEditVerBorder.Leave += new KEdit.LeaveHandler(kEditVerBorder_Leave);
 
             // The index maps must be filled before anything reads or writes the hex boxes.
             // InitializeAppearance and fillTextBoxes both depend on them.
@@ -206,7 +206,7 @@ namespace _850HXL_Controller
         #region Event Handlers Region
 
         // Event Handlers
-        private void kEditVerBorder_TextChanged(object sender, EventArgs args)
+        private void kEditVerBorder_Leave(object sender, EventArgs args)
         {
             // Text that does not parse, including an empty box, throws inside int.Parse. The catch
             // then restores the value last parsed from the descriptor.
@@ -235,7 +235,7 @@ namespace _850HXL_Controller
             // fields.
             fillFreqAndTotal();
         }
-        private void kEditHorBorder_TextChanged(object sender, EventArgs args)
+        private void kEditHorBorder_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -259,7 +259,7 @@ namespace _850HXL_Controller
             }
             fillFreqAndTotal();
         }
-        private void kEditVerActive_TextChanged(object sender, EventArgs args)
+        private void kEditVerActive_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -284,7 +284,7 @@ namespace _850HXL_Controller
             }
             fillFreqAndTotal();
         }
-        private void kEditHorActive_TextChanged(object sender, EventArgs args)
+        private void kEditHorActive_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -308,7 +308,7 @@ namespace _850HXL_Controller
             }
             fillFreqAndTotal();
         }
-        private void kEditVerSyncWidth_TextChanged(object sender, EventArgs args)
+        private void kEditVerSyncWidth_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -332,7 +332,7 @@ namespace _850HXL_Controller
                 resetField(FieldTypes.V_SYNC_WIDTH);
             }
         }
-        private void kEditHorSyncWidth_TextChanged(object sender, EventArgs args)
+        private void kEditHorSyncWidth_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -356,7 +356,7 @@ namespace _850HXL_Controller
                 resetField(FieldTypes.H_SYNC_WIDTH);
             }
         }
-        private void kEditVerBlank_TextChanged(object sender, EventArgs args)
+        private void kEditVerBlank_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -380,7 +380,7 @@ namespace _850HXL_Controller
             }
             fillFreqAndTotal();
         }
-        private void kEditHorBlank_TextChanged(object sender, EventArgs args)
+        private void kEditHorBlank_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -404,7 +404,7 @@ namespace _850HXL_Controller
             }
             fillFreqAndTotal();
         }
-        private void kEditVerPorch_TextChanged(object sender, EventArgs args)
+        private void kEditVerPorch_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -428,7 +428,7 @@ namespace _850HXL_Controller
                 resetField(FieldTypes.V_FRONT_PORCH);
             }
         }
-        private void kEditHorPorch_TextChanged(object sender, EventArgs args)
+        private void kEditHorPorch_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -452,7 +452,7 @@ namespace _850HXL_Controller
                 resetField(FieldTypes.H_FRONT_PORCH);
             }
         }
-        private void kEditPixelClock_TextChanged(object sender, EventArgs args)
+        private void kEditPixelClock_Leave(object sender, EventArgs args)
         {
             try
             {
@@ -574,10 +574,10 @@ namespace _850HXL_Controller
             verRefreshRate = (pixelClock * 1000 / ((horBlank + horActive) * (verBlank + verActive)));
             horRefreshRate = (verRefreshRate * verTotal) / 1000;
 
-            kEditHorTotal.LabelText = horTotal.ToString();
-            kEditVerTotal.LabelText = verTotal.ToString();
-            kEditVerFrequency.LabelText = verRefreshRate.ToString();
-            kEditHorFrequency.LabelText = horRefreshRate.ToString();
+            kLblHorTotal.LabelText = horTotal.ToString();
+            kLblVerTotal.LabelText = verTotal.ToString();
+            kLblVerFrequency.LabelText = verRefreshRate.ToString();
+            kLblHorFrequency.LabelText = horRefreshRate.ToString();
         }
 
         /// <summary>
@@ -896,7 +896,7 @@ namespace _850HXL_Controller
         /// If the text is not valid hex, the box reverts to the stored byte shown as two hex
         /// digits.
         /// </summary>
-        private void kEditDetailedTim0_Leave(object sender, EventArgs e)
+        private void kEditDetailedTim_Leave(object sender, EventArgs e)
         {
             try
             {
