@@ -19,7 +19,7 @@ namespace _850HXL_Controller
     public partial class FrmMain : KForm
     {
         /// <summary>
-        /// Not read anywhere in this class.
+        /// Set through KTest from the -test argument; FrmMain_Load shows the test panel by it.
         /// </summary>
         private static bool ktest = false;
 
