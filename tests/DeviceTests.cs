@@ -20,16 +20,16 @@ public class DeviceTests
         var frm = new FrmMain();
         // The program ends with its window; here the next test goes on, so the port and the
         // status timer end with the form.
-        frm.Disposed += (s, e) => { Ui.Call(frm, "FrmMain_FormClosing", frm, null); C<Timer>(frm, "timerOutputStatus").Dispose(); };
+        frm.Disposed += (s, e) => { Ui.Call(frm, "FrmMain_FormClosing", frm, null); Field<Timer>(frm, "timerOutputStatus").Dispose(); };
         frm.Show();
         Assert.True(Ui.Until(() => frm.Visible));
         return frm;
     }
 
-    static T C<T>(FrmMain frm, string name) => Ui.Get<T>(frm, name);
+    static T Field<T>(FrmMain frm, string name) => Ui.Get<T>(frm, name);
     static KToggle Tog(Form frm, string name) => Ui.Get<KToggle>(frm, name);
-    static bool Idle(FrmMain frm) => C<CommandType>(frm, "waitResponse") == CommandType.Unknown;
-    static OutputStatus Status(FrmMain frm) => C<CommandsParser>(frm, "cmdParser").GetOutputStatus();
+    static bool Idle(FrmMain frm) => Field<CommandType>(frm, "waitResponse") == CommandType.Unknown;
+    static OutputStatus Status(FrmMain frm) => Field<CommandsParser>(frm, "cmdParser").GetOutputStatus();
     static string Line(FrmMain frm, string toggle, int n) => Tog(frm, toggle).getLineText(n).text;
 
     internal static void Connect(FrmMain frm, string port, bool usb = false)
@@ -40,14 +40,14 @@ public class DeviceTests
             Ui.Get<ListBox>(dlg, "listConnections").SelectedItem = port;
             Ui.Get<Button>(dlg, "btnOk").PerformClick();
         });
-        Ui.Click(C<KButton>(frm, "kBtnConnect"));
+        Ui.Click(Field<KButton>(frm, "kBtnConnect"));
     }
 
     /// <summary>Connects and waits for the version and the seven user timings.</summary>
     internal static void ConnectAndWait(FrmMain frm, string port, bool usb = false)
     {
         Connect(frm, port, usb);
-        Assert.True(Ui.Until(() => Idle(frm) && C<byte[][]>(frm, "userDefResBytes").All(b => b != null)));
+        Assert.True(Ui.Until(() => Idle(frm) && Field<byte[][]>(frm, "userDefResBytes").All(b => b != null)));
     }
 
     static string AnswerConfirm(Func<ConfirmDialog, string> button)
@@ -73,21 +73,21 @@ public class DeviceTests
             using (var frm = Open())
             {
                 ConnectAndWait(frm, device.Port);
-                Assert.Equal("Disconnect", C<KButton>(frm, "kBtnConnect").Text);
-                Assert.True(Ui.Until(() => C<KLabel>(frm, "kLblOutTraining").LabelText == "Succeed"));
+                Assert.Equal("Disconnect", Field<KButton>(frm, "kBtnConnect").Text);
+                Assert.True(Ui.Until(() => Field<KLabel>(frm, "kLblOutTraining").LabelText == "Succeed"));
                 Assert.All(new[] { "kTogRes8", "kTogPattern1", "kTogHdcpNo", "kTogColorSpaceRgb", "kTogColorDepth24Bit",
                     "kTogAudioSamp48Khz", "kTogAudioBitrate16Bit", "kTogSwitchDelay0ms" }, n => Assert.True(Tog(frm, n).Selected, n));
                 Assert.Equal(new[] { " No HDCP", "24 bit", "RGB444", "48K/s", "Support HDCP", "36 bit", "HPD", "YUV444+422", "2.7G" },
                     new[] { "kLblOutHDCP", "kLblOutDeepColor", "kLblOutColorSpace", "kLblOutAudFreq", "kLblDevHDCP", "kLblDevDeepColor",
-                        "kLblDevLoadStatus", "kLblDevColorSpace", "kLblDevMaxPixelClock" }.Select(n => C<KLabel>(frm, n).LabelText));
+                        "kLblDevLoadStatus", "kLblDevColorSpace", "kLblDevMaxPixelClock" }.Select(n => Field<KLabel>(frm, n).LabelText));
                 Assert.Equal("1920x1080 60", Line(frm, "kTogRes17", 2));
                 Assert.Equal("1280x720 50", Line(frm, "kTogRes18", 2));
-                Assert.True(C<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").Available);
+                Assert.True(Field<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").Available);
 
-                Ui.Click(C<KButton>(frm, "kBtnConnect"));
-                Assert.Equal("Connect", C<KButton>(frm, "kBtnConnect").Text);
+                Ui.Click(Field<KButton>(frm, "kBtnConnect"));
+                Assert.Equal("Connect", Field<KButton>(frm, "kBtnConnect").Text);
                 Assert.False(Tog(frm, "kTogRes8").Enabled || Tog(frm, "kTogRes8").Selected);
-                Assert.Equal("", C<KLabel>(frm, "kLblOutColorSpace").LabelText);
+                Assert.Equal("", Field<KLabel>(frm, "kLblOutColorSpace").LabelText);
                 Assert.NotEqual("", UserResolutionsSettings.Default.Res1Edid);
                 Assert.NotEqual(UserResolutionsSettings.Default.Res1Edid, UserResolutionsSettings.Default.Res2Edid);
             }
@@ -101,19 +101,19 @@ public class DeviceTests
         {
             using (var frm = Open())
             {
-                C<KEdit>(frm, "txtTimeOut").EditText = "1";
-                Ui.Click(C<KButton>(frm, "btnUpdateTimeout"));
+                Field<KEdit>(frm, "txtTimeOut").EditText = "1";
+                Ui.Click(Field<KButton>(frm, "btnUpdateTimeout"));
                 using (var line = Device.Silent())
                 {
                     Connect(frm, line.Port);
                     Assert.Equal("Unable to connect to the device!", AnswerConfirm(d => "ok"));
-                    Assert.Equal("Connect", C<KButton>(frm, "kBtnConnect").Text);
+                    Assert.Equal("Connect", Field<KButton>(frm, "kBtnConnect").Text);
                 }
                 var device = Device.Start();
                 ConnectAndWait(frm, device.Port);
                 device.Dispose();
                 Assert.Equal("Connection with the device was lost!", AnswerConfirm(d => "ok"));
-                Assert.Equal("Connect", C<KButton>(frm, "kBtnConnect").Text);
+                Assert.Equal("Connect", Field<KButton>(frm, "kBtnConnect").Text);
             }
         });
     }
@@ -127,22 +127,22 @@ public class DeviceTests
             using (var frm = Open())
             using (var line = Device.Silent())
             {
-                C<KEdit>(frm, "txtTimeOut").EditText = "2";
-                Ui.Click(C<KButton>(frm, "btnUpdateTimeout"));
-                C<CheckBox>(frm, "chkBoxResendCommands").Checked = true;
+                Field<KEdit>(frm, "txtTimeOut").EditText = "2";
+                Ui.Click(Field<KButton>(frm, "btnUpdateTimeout"));
+                Field<CheckBox>(frm, "chkBoxResendCommands").Checked = true;
                 Connect(frm, line.Port);
                 AnswerConfirm(d => "ok");
                 byte[] heard = line.Heard;
                 foreach (byte[] sent in new[] { version, new CommandsComposer().cmdGetAllDetailedTiming() })
                     Assert.True(Enumerable.Range(0, heard.Length - 5).Count(i => heard.Skip(i).Take(6).SequenceEqual(sent)) >= 2);
 
-                C<CheckBox>(frm, "btnCancelTimeout").Checked = true;
+                Field<CheckBox>(frm, "btnCancelTimeout").Checked = true;
                 Connect(frm, line.Port);
                 AnswerConfirm(d => "ok");
-                Assert.Equal("Disconnect", C<KButton>(frm, "kBtnConnect").Text);
-                C<CheckBox>(frm, "btnCancelTimeout").Checked = false;
-                Ui.Click(C<KButton>(frm, "kBtnConnect"));
-                Assert.Equal("Connect", C<KButton>(frm, "kBtnConnect").Text);
+                Assert.Equal("Disconnect", Field<KButton>(frm, "kBtnConnect").Text);
+                Field<CheckBox>(frm, "btnCancelTimeout").Checked = false;
+                Ui.Click(Field<KButton>(frm, "kBtnConnect"));
+                Assert.Equal("Connect", Field<KButton>(frm, "kBtnConnect").Text);
             }
         });
     }
@@ -170,7 +170,7 @@ public class DeviceTests
                 Assert.Equal(new byte[] { 2, 4, 1, 2, 36, 4, 24, 5 },
                     new[] { s.Resolution, s.Pattern, s.FollowencryMonitor, s.ColorSpace, s.DeepColor, s.AudioSample, s.AudioBit, s.OutDelay });
                 Assert.All(toggles, n => Assert.True(Tog(frm, n).Selected, n));
-                Assert.Equal("HDCP", C<KLabel>(frm, "kLblOutHDCP").LabelText);
+                Assert.Equal("HDCP", Field<KLabel>(frm, "kLblOutHDCP").LabelText);
             }
         });
     }
@@ -192,8 +192,8 @@ public class DeviceTests
                     Ui.Click(Tog(d, "kTogAudChannels4"));
                     Ui.Click(Ui.Get<KButton>(d, "kBtnOk"));
                 });
-                Ui.Click(C<KButton>(frm, "kBtnAdvancedSettings"));
-                Assert.Null(C<FrmAdvancedParameters>(frm, "frmAdvParameters"));
+                Ui.Click(Field<KButton>(frm, "kBtnAdvancedSettings"));
+                Assert.Null(Field<FrmAdvancedParameters>(frm, "frmAdvParameters"));
                 Assert.True(Ui.Until(() => Status(frm).BitRate == 1 && Status(frm).AudioChannel == 4));
 
                 Ui.Answer<FrmAdvancedParameters>(d =>
@@ -202,7 +202,7 @@ public class DeviceTests
                     Ui.Click(Tog(d, "kTogLane2"));
                     Ui.Click(Ui.Get<KButton>(d, "kBtnCancel"));
                 });
-                Ui.Click(C<KButton>(frm, "kBtnAdvancedSettings"));
+                Ui.Click(Field<KButton>(frm, "kBtnAdvancedSettings"));
                 Ui.Until(() => false, 1700);
                 Assert.Equal(0, Status(frm).OutLane);
                 Assert.True(Idle(frm));
@@ -218,7 +218,7 @@ public class DeviceTests
             choose(d);
             Ui.Click(Ui.Get<KButton>(d, "kBtnConfirmConf"));
         });
-        Ui.Click(C<KButton>(frm, "kBtnConfRes1"));
+        Ui.Click(Field<KButton>(frm, "kBtnConfRes1"));
     }
 
     [Fact]
@@ -327,7 +327,7 @@ public class DeviceTests
                     Assert.Contains("changed outside this computer", AnswerConfirm(d => answer));
                     Assert.Equal(answer == "ok" ? "Mine" : "Label", UserResolutionsSettings.Default.Res1Name);
                     Assert.Equal(answer == "ok" ? "Mine" : "Label", Line(frm, "kTogRes17", 1));
-                    Ui.Click(C<KButton>(frm, "kBtnConnect"));
+                    Ui.Click(Field<KButton>(frm, "kBtnConnect"));
                 }
             }
         });
@@ -342,12 +342,12 @@ public class DeviceTests
             using (var frm = Open())
             {
                 ConnectAndWait(frm, device.Port);
-                C<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").PerformClick();
-                Assert.True(Ui.Until(() => C<KLabel>(frm, "lblModelNameData").LabelText == "MyScreen"));
+                Field<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").PerformClick();
+                Assert.True(Ui.Until(() => Field<KLabel>(frm, "lblModelNameData").LabelText == "MyScreen"));
                 Assert.Equal(new[] { "ABC", "1234", "S42", "Analog", "1920 x 1080 at 60Hz" },
                     new[] { "lblManufacturerData", "lblProductCodeData", "lblSerialNumberData", "lblInputSignalData", "lblNativeResolutionData" }
-                        .Select(n => C<KLabel>(frm, n).LabelText));
-                Assert.True(Ui.Until(() => C<KButton>(frm, "kBtnAdvancedSettings").ButtonEnabled));
+                        .Select(n => Field<KLabel>(frm, n).LabelText));
+                Assert.True(Ui.Until(() => Field<KButton>(frm, "kBtnAdvancedSettings").ButtonEnabled));
             }
         });
     }
@@ -361,12 +361,12 @@ public class DeviceTests
             using (var frm = Open())
             {
                 ConnectAndWait(frm, System.IO.Path.GetDirectoryName(device.Port), usb: true);
-                Assert.False(C<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").Available);
+                Assert.False(Field<ToolStripMenuItem>(frm, "getEdidInfoToolStripMenuItem").Available);
                 Assert.Equal("1920x1080 60", Line(frm, "kTogRes17", 2));
                 Ui.Click(Tog(frm, "kTogPattern10"));
                 Assert.True(Ui.Until(() => Idle(frm) && Status(frm).Pattern == 9 && Tog(frm, "kTogPattern10").Selected));
-                Ui.Click(C<KButton>(frm, "kBtnConnect"));
-                Assert.Equal("Connect", C<KButton>(frm, "kBtnConnect").Text);
+                Ui.Click(Field<KButton>(frm, "kBtnConnect"));
+                Assert.Equal("Connect", Field<KButton>(frm, "kBtnConnect").Text);
             }
         });
     }
@@ -382,7 +382,7 @@ public class DeviceTests
                 ConnectAndWait(frm, device.Port);
                 Ui.Click(Tog(frm, "kTogColorSpaceYuv444"));
                 Assert.True(Ui.Until(() => Status(frm).ColorSpace == 2));
-                C<ToolStripMenuItem>(frm, "deviceResetToolStripMenuItem").PerformClick();
+                Field<ToolStripMenuItem>(frm, "deviceResetToolStripMenuItem").PerformClick();
                 Assert.True(Ui.Until(() => Idle(frm) && Status(frm).ColorSpace == 1 && Tog(frm, "kTogColorSpaceRgb").Selected));
             }
         });
